@@ -29,7 +29,7 @@ public static class Program
         customizeButton.badge = new GameObject();
 
         bagButton.Setup();
-        Console.WriteLine("label: " + bagButton.tfMore.text + ", badge: " + (bagButton.badgeGo.activeSelf ? bagButton.tfBadgeLabel.text : "hidden"));
+        Console.WriteLine("label: " + bagButton.tfMore.text + ", badge: " + (bagButton.badgeGo.activeSelf ? "" : "hidden") + bagButton.tfBadgeLabel.text);
         bagButton.Signal_OnPressed();
         Console.WriteLine("bags panel shown: " + page.bagsPanel.activeSelf);
         bagButton.SetInteractable(false);

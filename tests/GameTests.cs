@@ -22,7 +22,7 @@ public class GameTests
     [Fact]
     public void NoBagsHideTheBadge()
     {
-        Assert.Contains("badge: hidden", Run());
+        Assert.Contains("badge: hidden" + Environment.NewLine, Run());
     }
 
     [Fact]
