@@ -36,8 +36,7 @@ public class UICustomizeBagButton : MonoBehaviour
 
         // Example: 2 common, 1 vip and 3 commonPromo give 6, shown as "6"; a total of 0 hides the
         // badge and leaves its old label text.
-        int bagsCount = commonCount + premiumCount + vipCount + commonPromoCount + premiumPromoCount + vipPromoCount;
-        int count = bagsCount;
+        int count = commonCount + premiumCount + vipCount + commonPromoCount + premiumPromoCount + vipPromoCount;
 
         badgeGo.SetActive(count > 0);
         if (count > 0)
